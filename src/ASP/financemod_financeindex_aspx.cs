@@ -3,7 +3,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -376,7 +375,7 @@ namespace ASP {
             @__ctrl.Title = "";
             // The master page is set before the content templates are registered. The head and
             // MainContent names must match placeholders in that master.
-            @__ctrl.MasterPageFile = "~/Financemod/FinanceSubSiteMaster.master";
+            @__ctrl.MasterPageFile = "~/FinanceMod/FinanceSubSiteMaster.master";
             // With event validation off, postback and callback arguments are not checked against
             // the values the page rendered.
             @__ctrl.EnableEventValidation = false;
@@ -451,20 +450,12 @@ namespace __ASP {
         /// Each Create method builds a fresh handler with no shared state besides the page type's
         /// statics.
         /// </summary>
-        private static object Create_ASP_financemod_ledger_master_aspx() {
-            return new global::ASP.financemod_ledger_master_aspx();
-        }
-        
         private static object Create_ASP_financemod_term_fee_report_aspx() {
             return new global::ASP.financemod_term_fee_report_aspx();
         }
         
         private static object Create_ASP_financemod_financeindex_aspx() {
             return new global::ASP.financemod_financeindex_aspx();
-        }
-        
-        private static object Create_ASP_financemod_cancelreceiptreport_aspx() {
-            return new global::ASP.financemod_cancelreceiptreport_aspx();
         }
     }
 }

@@ -1969,7 +1969,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(ASP.financemod_term_fee_report_aspx @__ctrl) {
             @__ctrl.Title = "";
-            @__ctrl.MasterPageFile = "~/Financemod/FinanceSubSiteMaster.master";
+            @__ctrl.MasterPageFile = "~/FinanceMod/FinanceSubSiteMaster.master";
             // Event validation is off, so postbacks carrying list values or checkbox states
             // changed by client script are accepted. The column-order checkboxes are altered in
             // the browser by the cb_column and btnclear handlers.

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" Title="" AutoEventWireup="true" EnableEventValidation="false" MasterPageFile="~/Financemod/FinanceSubSiteMaster.master" MaintainScrollPositionOnPostBack="true" CodeFile="CancelReceiptReport.aspx.cs" Inherits="CancelReceiptReport"%>
+<%@ Page Language="C#" Title="" AutoEventWireup="true" EnableEventValidation="false" MasterPageFile="~/FinanceMod/FinanceSubSiteMaster.master" MaintainScrollPositionOnPostBack="true" CodeFile="CancelReceiptReport.aspx.cs" Inherits="CancelReceiptReport"%>
 
 <asp:Content ID="Content2" ContentPlaceHolderID="head" runat="server">
 </asp:Content>

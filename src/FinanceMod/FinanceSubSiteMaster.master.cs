@@ -1,0 +1,6 @@
+using System;
+using System.Web.UI;
+
+public partial class FinanceSubSiteMaster : MasterPage
+{
+}

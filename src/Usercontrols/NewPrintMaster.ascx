@@ -1,0 +1,1 @@
+<%@ Control Language="C#" ClassName="PrintMaster" Inherits="ASP.usercontrols_newprintmaster_ascx" %>
