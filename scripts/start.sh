@@ -6,6 +6,7 @@ port=${1:-8080}
 root=$(cd "${2:-$(dirname "$0")/../src}" && pwd)
 fcgi=$((port + 1))
 run=$(mktemp -d)
+chmod 755 "$run"
 cat > "$run/nginx.conf" <<EOF
 daemon off;
 pid $run/nginx.pid;
