@@ -163,4 +163,33 @@ public class TermFeeReportTests
         Assert.Equal("Semester(6)", browser.Form[M + "txtsem"]);
         Assert.True(browser.Form.ContainsKey(M + "cbsem"));
     }
+    [Fact]
+    public void ExcelNeedsAReportNameAndSendsTheReportTable()
+    {
+        Browser browser = Open();
+        browser.Click("btngo");
+        browser.Click("Excel");
+        Assert.Null(browser.Response.Content.Headers.ContentDisposition);
+        Assert.Equal("Please Enter the Report Name", browser.Text("ctl00_MainContent_lblmsg"));
+
+        browser.Click("Excel", M + "txtreptname", "Term Fees");
+        Assert.Equal("attachment", browser.Response.Content.Headers.ContentDisposition.DispositionType);
+        Assert.Equal("Term Fees.xls", browser.Response.Content.Headers.ContentDisposition.FileName);
+        Assert.Equal(new[] { "1", "R001", "Anand", "1200.00" }, browser.Table(Grid)[1].Take(4));
+        Assert.Equal("Total", browser.Table(Grid)[3][0]);
+    }
+
+    [Fact]
+    public void PrintShowsTheCollegeTitleAndReportRows()
+    {
+        Browser browser = Open();
+        browser.Click("btngo");
+        browser.Click("Print");
+        string print = browser.Html.Substring(browser.Html.IndexOf("id=\"ctl00_MainContent_Printcontrol_printdiv\""));
+        Assert.Contains("Test College of Arts", print);
+        Assert.Contains("1 College Road, Town", print);
+        Assert.Contains(">Term Fee Report</span>", print);
+        Assert.Contains(">Anand</td>", print);
+        Assert.Contains("window.print();", browser.Html);
+    }
 }
