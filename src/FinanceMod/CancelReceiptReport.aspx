@@ -6,26 +6,32 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="MainContent" runat="Server">
 <script type="text/javascript">
 $(document).ready(function () {
-    $('#MainContent_txt_fromdate').keypress(function (event) {
+    $('#<%= txt_fromdate.ClientID %>').keypress(function (event) {
         if (event.which == '13') {
 
-            document.getElementById('MainContent_txt_todate').focus();
+            document.getElementById('<%= txt_todate.ClientID %>').focus();
         }
     });
-    $('#MainContent_txt_todate').keypress(function (event) {
+    $('#<%= txt_todate.ClientID %>').keypress(function (event) {
         if (event.which == '13') {
 
-            document.getElementById('MainContent_txt_date').focus();
+            document.getElementById('<%= txt_date.ClientID %>').focus();
         }
     });
-    $('#MainContent_txt_date').keypress(function (event) {
+    $('#<%= txt_date.ClientID %>').keypress(function (event) {
         if (event.which == '13') {
 
-            document.getElementById('MainContent_txt_regno').focus();
+            document.getElementById('<%= txt_regno.ClientID %>').focus();
         }
     });
     
 });
+function display() {
+    var label = document.getElementById("<%=lblvalidation1.ClientID%>");
+    if (label != null) {
+        label.style.display = "none";
+    }
+}
 function catcloseChalnCancel() {
                   
         var div = document.getElementById("<%=contentDiv.ClientID%>");

@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Web;
+using System.Web.UI;
 using System.Web.UI.WebControls;
 using Mono.Data.Sqlite;
 
@@ -129,6 +130,20 @@ public static class FinanceData
         Bind(items, rows, textField, valueField);
         selectAll.Checked = true;
         Popup(box, selectAll, items, caption, true);
+    }
+
+    /// <summary>
+    /// Ends the response with the table as an Excel download named after the report.
+    /// </summary>
+    public static void SendExcel(HttpResponse response, string name, Control table)
+    {
+        var html = new StringWriter();
+        table.RenderControl(new HtmlTextWriter(html));
+        response.Clear();
+        response.ContentType = "application/vnd.ms-excel";
+        response.AddHeader("Content-Disposition", "attachment; filename=\"" + name + ".xls\"");
+        response.Write(html.ToString());
+        response.End();
     }
 
     /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
-using System.IO;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -535,13 +534,7 @@ public partial class Term_Fee_Report : Page
             lblmsg.Visible = true;
             return;
         }
-        var html = new StringWriter();
-        grdTermFeeReport.RenderControl(new HtmlTextWriter(html));
-        Response.Clear();
-        Response.ContentType = "application/vnd.ms-excel";
-        Response.AddHeader("Content-Disposition", "attachment; filename=\"" + name + ".xls\"");
-        Response.Write(html.ToString());
-        Response.End();
+        FinanceData.SendExcel(Response, name, grdTermFeeReport);
     }
 
     protected void btnprintmaster_Click(object sender, EventArgs e)

@@ -30,3 +30,11 @@ insert into receipt (trans_id, college_code, member_type, app_no, member_code, m
     (3, 1, 1, 101, 'R002', 'Bala', 'RC', 2, '2024-07-11', 1, 1, 1, 700, 0, null),
     (4, 1, 1, 101, 'R002', 'Bala', 'RC', 3, '2025-01-05', 1, 2, 2, 400, 1, '2025-01-06');
 insert into report_type values (1, 1, 'Full', 'Roll No,Student Name,Allotted,Deduction,Paid,Balance');
+insert into receipt (trans_id, college_code, member_type, app_no, member_code, member_name, receipt_acr, receipt_no, receipt_date, header_id, semester, fin_year_id, amount, is_cancelled, cancel_date) values
+    (5, 1, 2, null, 'S01', 'Staff One', 'ST', 1, '2024-08-01', 1, null, 1, 300, 0, null),
+    (6, 1, 3, null, 'V01', 'Vendor A', 'VC', 1, '2024-09-01', 1, null, 1, 100, 0, null),
+    (7, 1, 3, null, 'V02', 'Vendor B', 'VC', 2, '2024-09-02', 1, null, 1, 150, 0, null),
+    (8, 1, 3, null, 'V03', 'Vendor C', 'VC', 3, '2024-09-03', 1, null, 1, 175, 0, null),
+    (9, 1, 4, null, 'O01', 'Other One', 'OT', 1, '2024-10-01', 1, null, 1, 50, 0, null),
+    (10, 1, 4, null, 'O02', 'Other Two', 'OT', 2, '2024-10-02', 2, null, 1, 60, 0, null),
+    (11, 1, 1, 104, 'F105', 'Elan', 'AP', 1, '2024-06-01', 1, 1, 1, 250, 0, null);
