@@ -166,4 +166,50 @@ public class CancelReceiptReportTests
         browser.Post(M + "rbl_rollno", M + "rbl_rollno", "Reg No");
         Assert.Equal("{\"d\":[\"G003\",\"G004\"]}", browser.Json("/FinanceMod/CancelReceiptReport.aspx/Getrno", "{\"prefixText\":\"G00\",\"count\":10}").Content.ReadAsStringAsync().Result.Replace("\"G001\",\"G002\",", ""));
     }
+    [Fact]
+    public void DuplicateAndOriginalRenderTheTickedReceiptsForPrinting()
+    {
+        Browser browser = Go("1");
+        browser.Click("btnChlnDuplicate");
+        Assert.Equal("Please select a receipt", browser.Text("ctl00_MainContent_lbl_alert"));
+
+        browser.Click("btnChlnDuplicate", M + "FpSpread1$1$0", "on", M + "FpSpread1$2$0", "on");
+        string receipts = browser.Html.Substring(browser.Html.IndexOf("id=\"ctl00_MainContent_contentDiv\""));
+        Assert.Equal(2, receipts.Split("<b>DUPLICATE</b>").Length - 1);
+        Assert.Contains("<h3>Test College of Arts</h3>1 College Road, Town", receipts);
+        Assert.Contains("Receipt No: RC 1</td><td>Date: 10/07/2024</td></tr><tr><td>Name: Anand</td><td>No: R001</td>", receipts);
+        Assert.Contains("<td>1</td><td>Tuition</td><td>Sem 1</td><td align=\"right\">500.00</td></tr><tr><td>2</td><td>Exam</td><td>Sem 1</td><td align=\"right\">200.00</td>", receipts);
+        Assert.Contains("<b>Total</b></td><td align=\"right\"><b>700.00</b>", receipts);
+        Assert.Contains("Receipt No: RC 2", receipts);
+        Assert.Contains("frame.contentWindow.print(); catcloseChalnCancel();", browser.Html);
+
+        browser.Click("btnChlnOriginal");
+        Assert.Equal(2, browser.Html.Split("<b>ORIGINAL</b>").Length - 1);
+        Assert.DoesNotContain("DUPLICATE", browser.Html);
+    }
+
+    [Fact]
+    public void ExcelNeedsANameAndSendsTheListedReceipts()
+    {
+        Browser browser = Go("1");
+        browser.Click("btnExcel");
+        Assert.Null(browser.Response.Content.Headers.ContentDisposition);
+        Assert.Equal("Please Enter Your Report Name", browser.Text("ctl00_MainContent_lblvalidation1"));
+
+        browser.Click("btnExcel", M + "txtexcelname", "Receipts");
+        Assert.Equal("Receipts.xls", browser.Response.Content.Headers.ContentDisposition.FileName);
+        Assert.Contains("<td>S.No</td><td>Date</td>", browser.Html);
+        Assert.Contains("<td>3</td><td>05/01/2025</td><td>RC</td><td>3</td><td>R002</td><td>Bala</td><td>Tuition</td><td>400.00</td><td>Cancelled</td>", browser.Html);
+    }
+
+    [Fact]
+    public void PrintShowsTheCollegeTitleAndListedReceipts()
+    {
+        Browser browser = Go("1");
+        browser.Click("btnprintmaster");
+        string print = browser.Html.Substring(browser.Html.IndexOf("id=\"ctl00_MainContent_Printcontrol_printdiv\""));
+        Assert.Contains("Test College of Arts", print);
+        Assert.Contains(">Receipt Cancel Report</span>", print);
+        Assert.Contains("<td>1</td><td>10/07/2024</td><td>RC</td><td>1</td><td>R001</td><td>Anand</td>", print);
+    }
 }

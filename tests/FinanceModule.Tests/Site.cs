@@ -71,8 +71,12 @@ public sealed class Site : IDisposable
 
     public void Dispose()
     {
-        process.Kill(true);
-        process.WaitForExit();
+        // The start script stops both servers and removes its run folder on TERM.
+        Process.Start("kill", "-TERM " + process.Id).WaitForExit();
+        if (!process.WaitForExit(20000))
+        {
+            process.Kill(true);
+        }
         Directory.Delete(root, true);
     }
 }
