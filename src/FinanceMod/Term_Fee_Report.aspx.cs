@@ -378,13 +378,19 @@ public partial class Term_Fee_Report : Page
         return terms;
     }
 
-    // Sums of one amount column per student and term, keyed "app_no:semester".
-    private Dictionary<string, double> Sums(string sql, List<object> parameters)
+    // The sums of a query's amount columns (after app_no and semester) per student and term,
+    // keyed "app_no:semester".
+    private static Dictionary<string, double[]> Sums(string sql, List<object> parameters)
     {
-        var sums = new Dictionary<string, double>();
+        var sums = new Dictionary<string, double[]>();
         foreach (DataRow row in FinanceData.Select(sql, parameters.ToArray()).Rows)
         {
-            sums[row[0] + ":" + row[1]] = Convert.ToDouble(row[2]);
+            var amounts = new double[row.ItemArray.Length - 2];
+            for (int i = 0; i < amounts.Length; i++)
+            {
+                amounts[i] = Convert.ToDouble(row[i + 2]);
+            }
+            sums[row[0] + ":" + row[1]] = amounts;
         }
         return sums;
     }
@@ -412,10 +418,9 @@ public partial class Term_Fee_Report : Page
         {
             allotFilter += " and deduct_reason_id in " + FinanceData.In(allotParameters, FinanceData.Ticked(cbldeduct));
         }
-        Dictionary<string, double> allotted = Sums("select app_no, semester, sum(fee_amount) from fee_allot where app_no" + allotFilter + " group by app_no, semester", allotParameters);
-        Dictionary<string, double> deducted = Sums("select app_no, semester, sum(deduct_amount) from fee_allot where app_no" + allotFilter + " group by app_no, semester", allotParameters);
-        paidParameters.Add(college);
-        Dictionary<string, double> paid = Sums("select app_no, semester, sum(amount) from receipt where member_type = 1 and is_cancelled = 0 and app_no" + filter + " and college_code = @p" + (paidParameters.Count - 1) + " group by app_no, semester", paidParameters);
+        Dictionary<string, double[]> allotted = Sums("select app_no, semester, sum(fee_amount), sum(deduct_amount) from fee_allot where app_no" + allotFilter + " group by app_no, semester", allotParameters);
+        filter += " and college_code = " + FinanceData.In(paidParameters, new object[] { college });
+        Dictionary<string, double[]> paid = Sums("select app_no, semester, sum(amount) from receipt where member_type = 1 and is_cancelled = 0 and app_no" + filter + " group by app_no, semester", paidParameters);
 
         List<string> saved = SavedColumns(ddlMainreport.SelectedValue);
         List<string> studentColumns = saved.FindAll(c => Array.IndexOf(StudentColumns, c) >= 0);
@@ -451,7 +456,8 @@ public partial class Term_Fee_Report : Page
             foreach (int term in terms)
             {
                 string key = student["app_no"] + ":" + term;
-                double[] amounts = { Get(allotted, key), Get(deducted, key), Get(paid, key), 0 };
+                double[] fees = allotted.ContainsKey(key) ? allotted[key] : new double[2];
+                double[] amounts = { fees[0], fees[1], paid.ContainsKey(key) ? paid[key][0] : 0, 0 };
                 amounts[3] = amounts[0] - amounts[1] - amounts[2];
                 for (int i = 0; i < AmountColumns.Length; i++)
                 {
@@ -495,12 +501,6 @@ public partial class Term_Fee_Report : Page
         txtreptname.Visible = found;
         Excel.Visible = found;
         Print.Visible = found;
-    }
-
-    private static double Get(Dictionary<string, double> sums, string key)
-    {
-        double value;
-        return sums.TryGetValue(key, out value) ? value : 0;
     }
 
     private static string Amount(double value)
