@@ -109,6 +109,8 @@ public partial class Term_Fee_Report : Page
         else
         {
             // The column-order box shows only in the responses of the handlers that open it.
+            // Mono parses the style before view state restores it: parse the restored one.
+            divcolorder.Style.Value = divcolorder.Attributes["style"];
             divcolorder.Style["display"] = "none";
         }
     }

@@ -7,6 +7,7 @@ using static Browser;
 public class TermFeeReportTests
 {
     private const string Grid = "ctl00_MainContent_grdTermFeeReport";
+    private const string Closed = "id=\"ctl00_MainContent_divcolorder\" style=\"height:100%;display:none;";
     private readonly Site site;
 
     public TermFeeReportTests(Site site)
@@ -133,8 +134,10 @@ public class TermFeeReportTests
         // Roll No and Allotted (items 0 and 6) ticked, saved, and used by Go.
         browser.Click("btncolorderOK", M + "cblcolumnorder$0", "Roll No", M + "cblcolumnorder$6", "Allotted");
         Assert.Equal("2", browser.Form[M + "ddlMainreport"]);
+        Assert.Contains(Closed, browser.Html);
         browser.Click("btngo");
         Assert.Equal(new[] { "S.No", "Roll No", "Sem 1 Allotted", "Sem 2 Allotted" }, browser.Table(Grid)[0].Take(4));
+        Assert.Contains(Closed, browser.Html);
 
         browser.Post(M + "lnkcolorder");
         browser.Post(M + "ddlreport", M + "ddlreport", "2");
