@@ -415,12 +415,13 @@ public partial class Term_Fee_Report : Page
             + " and fin_year_id in " + FinanceData.In(allotParameters, FinanceData.Ticked(chklsfyear))
             + " and header_id in " + FinanceData.In(allotParameters, FinanceData.Ticked(chklsheader));
         var paidParameters = new List<object>(allotParameters);
-        string allotFilter = filter;
+        // The reasons choose which deductions count; allotted and paid are not narrowed by them.
+        string deduction = "deduct_amount";
         if (FinanceData.Ticked(cbldeduct).Count < cbldeduct.Items.Count)
         {
-            allotFilter += " and deduct_reason_id in " + FinanceData.In(allotParameters, FinanceData.Ticked(cbldeduct));
+            deduction = "case when deduct_reason_id in " + FinanceData.In(allotParameters, FinanceData.Ticked(cbldeduct)) + " then deduct_amount else 0 end";
         }
-        Dictionary<string, double[]> allotted = Sums("select app_no, semester, sum(fee_amount), sum(deduct_amount) from fee_allot where app_no" + allotFilter + " group by app_no, semester", allotParameters);
+        Dictionary<string, double[]> allotted = Sums("select app_no, semester, sum(fee_amount), sum(" + deduction + ") from fee_allot where app_no" + filter + " group by app_no, semester", allotParameters);
         filter += " and college_code = " + FinanceData.In(paidParameters, new object[] { college });
         Dictionary<string, double[]> paid = Sums("select app_no, semester, sum(amount) from receipt where member_type = 1 and is_cancelled = 0 and app_no" + filter + " group by app_no, semester", paidParameters);
 

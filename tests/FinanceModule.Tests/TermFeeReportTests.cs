@@ -86,11 +86,11 @@ public class TermFeeReportTests
         Assert.Equal("1200.00", Cell(browser, "R001", "Sem 1 Allotted"));
 
         browser = Open();
-        // Only allotments with the reason Merit.
+        // Only the deductions with the reason Merit count; allotted and paid stay whole.
         browser.Click("btngo", M + "cbldeduct$1", null);
-        Assert.Equal("1000.00", Cell(browser, "R001", "Sem 1 Allotted"));
+        Assert.Equal("1200.00", Cell(browser, "R001", "Sem 1 Allotted"));
         Assert.Equal("100.00", Cell(browser, "R001", "Sem 1 Deduction"));
-        Assert.Equal("0.00", Cell(browser, "R002", "Sem 1 Allotted"));
+        Assert.Equal(new[] { "1000.00", "0.00", "700.00", "300.00" }, new[] { "Allotted", "Deduction", "Paid", "Balance" }.Select(c => Cell(browser, "R002", "Sem 1 " + c)));
     }
 
     [Fact]
