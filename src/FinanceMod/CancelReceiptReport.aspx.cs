@@ -77,6 +77,8 @@ public partial class CancelReceiptReport : Page
     protected void ddl_college_OnSelectedIndexChanged(object sender, EventArgs e)
     {
         LoadCollege();
+        // The receipts listed for the other college are not cancelled, deleted or printed under this one.
+        ShowResults(false);
     }
 
     protected void cb_batch_OnCheckedChanged(object sender, EventArgs e)
@@ -305,7 +307,7 @@ public partial class CancelReceiptReport : Page
         string cancelDate = Date(txt_date).ToString("yyyy-MM-dd");
         foreach (string[] receipt in TickedReceipts())
         {
-            FinanceData.Execute("update receipt set is_cancelled = 1, cancel_date = @p0 where college_code = @p1 and receipt_acr = @p2 and receipt_no = @p3", cancelDate, ddl_college.SelectedValue, receipt[0], receipt[1]);
+            FinanceData.Execute("update receipt set is_cancelled = 1, cancel_date = @p0 where college_code = @p1 and receipt_acr = @p2 and receipt_no = @p3 and is_cancelled = 0", cancelDate, ddl_college.SelectedValue, receipt[0], receipt[1]);
         }
         surediv.Visible = false;
         Go();

@@ -219,6 +219,8 @@ public partial class Term_Fee_Report : Page
     protected void ddlcollege_OnSelectedIndexChanged(object sender, EventArgs e)
     {
         LoadCollege();
+        // The report of the other college is not printed under this one.
+        grdTermFeeReport.Visible = lblreptname.Visible = txtreptname.Visible = Excel.Visible = Print.Visible = false;
     }
 
     protected void ddlstream_OnSelectedIndexChanged(object sender, EventArgs e)

@@ -133,6 +133,11 @@ public class CancelReceiptReportTests
         Assert.Equal("1 2024-09-15", Status(site, "VC", 1));
         Assert.Equal("1 2024-09-15", Status(site, "VC", 2));
         Assert.Equal("0 ", Status(site, "VC", 3));
+
+        // A receipt cancelled before keeps its cancel date.
+        browser.Click("btnChlnCancel", M + "FpSpread1$1$0", "on", M + "txt_date", "20/09/2024");
+        browser.Click("btn_yes");
+        Assert.Equal("1 2024-09-15", Status(site, "VC", 1));
     }
 
     [Fact]
@@ -144,6 +149,11 @@ public class CancelReceiptReportTests
         browser.Click("btn_sureyesDel");
         Assert.Equal(new[] { "OT 2 Other Two Exam 60.00" }, Receipts(browser));
         Assert.Null(Status(site, "OT", 1));
+
+        // Another college chosen: the receipts listed for this one can no longer be ticked or deleted.
+        browser.Post(M + "ddl_college", M + "ddl_college", "2");
+        Assert.DoesNotContain(Spread, browser.Html);
+        Assert.DoesNotContain("ctl00_MainContent_tblBtns", browser.Html);
     }
 
     [Fact]

@@ -194,5 +194,10 @@ public class TermFeeReportTests
         Assert.Contains(">Term Fee Report</span>", print);
         Assert.Contains(">Anand</td>", print);
         Assert.Contains("window.print();", browser.Html);
+
+        // Another college chosen: this college's report is no longer shown or printed under it.
+        browser.Post(M + "ddlcollege", M + "ddlcollege", "2");
+        Assert.DoesNotContain(Grid, browser.Html);
+        Assert.DoesNotContain("id=\"ctl00_MainContent_Print\"", browser.Html);
     }
 }
